@@ -1,0 +1,28 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class trajectory : MonoBehaviour
+{
+    public trajectory()
+    {
+        axis = Vector3.up;
+        radius = 2f;
+        radiusSpeed = 0.5f;
+        rotationSpeed = 80f;
+    }
+    /// <summary>
+    /// Snaps onto the sphere of radius around center; if the object starts exactly at center the
+    /// direction is zero, normalized yields zero, and it lands on center.
+    /// </summary>
+    public virtual void Start() => transform.position = (transform.position - center.position).normalized * radius + center.position;
+    public virtual void Update()
+    {
+        transform.RotateAround(center.position, axis, rotationSpeed * Time.deltaTime);
+        var _desiredPosition = (transform.position - center.position).normalized * radius + center.position;
+        // Corrects at most radiusSpeed units per second, e.g. 0.5 × 0.02s = 0.01 per frame, so
+        // radius drift eases back instead of jumping.
+        transform.position = Vector3.MoveTowards(transform.position, _desiredPosition, Time.deltaTime * radiusSpeed);
+    }
+    public virtual void Main() { }
+}
