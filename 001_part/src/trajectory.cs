@@ -4,6 +4,11 @@ using UnityEngine;
 [Serializable]
 public partial class trajectory : MonoBehaviour
 {
+    public Transform center;
+    public Vector3 axis;
+    public float radius;
+    public float radiusSpeed;
+    public float rotationSpeed;
     public trajectory()
     {
         axis = Vector3.up;

@@ -13,7 +13,7 @@ public class AdSelectScript : MonoBehaviour {
 	string CurrentSceneName = string.Empty;
 
 	void Start () {
-	
+		CustumizeAddS();
 	}
 	
 	void Update ()

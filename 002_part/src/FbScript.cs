@@ -43,9 +43,9 @@ public class FbScript : MonoBehaviour {
 		
 		if(instance)
 		{
-			// There is no return here, so a duplicate still activates the SDK and clears the
-			// shared flags before it goes.
+			// A duplicate goes at once and leaves the running instance's SDK state and flags alone.
 			DestroyImmediate(gameObject);
+			return;
 		}
 		else
 		{
@@ -62,7 +62,7 @@ public class FbScript : MonoBehaviour {
 
 			
 		}
-		// Every Awake drops pending requests and the last share and invite results.
+		// The first Awake drops pending requests and the last share and invite results.
 		fbLogin = false;
 		fbShare = false;
 		fbInvite = false;
