@@ -44,12 +44,12 @@ public class AdTests : IDisposable
         Assert.True(view.shown);
         Assert.Contains("Bottom ad for freekick", view.html);
         Assert.Equal(string.Empty, AdScript.TmpUrl);
-        Assert.Equal(1, UnityEngine.Object.FindObjectsOfType<AccessServer>().Length);
+        Assert.Single(UnityEngine.Object.FindObjectsOfType<AccessServer>());
 
         Engine.Frames(205, 0.1f);
         Assert.False(banner);
         Assert.False(view.shown);
-        Assert.Equal(1, UnityEngine.Object.FindObjectsOfType<AccessServer>().Length);
+        Assert.Single(UnityEngine.Object.FindObjectsOfType<AccessServer>());
         Assert.True(GameObject.Find("Bottom Ad"));
     }
 
@@ -98,7 +98,7 @@ public class AdTests : IDisposable
         Engine.Frame();
         Assert.False(full);
         Assert.False(FullPageAdScript.isDestroyFullPageAd);
-        Assert.Equal(0, UnityEngine.Object.FindObjectsOfType<FullPageAdScript>().Length);
+        Assert.Empty(UnityEngine.Object.FindObjectsOfType<FullPageAdScript>());
     }
 
     [Fact]
