@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using System.Globalization;
 
 /// <summary>
 /// The AdManager prefab's component. Fetches an ad from the ad server for each enabled slot and shows
@@ -39,7 +40,8 @@ public class AccessServer : MonoBehaviour {
 	public static IEnumerator RequestAd (string serverUrl, string adsType, System.Action<string> onAd)
 	{
 		WWW www = new WWW (serverUrl + "?type=" + adsType + "&pid=" + WWW.EscapeURL (SolvorixAdObject.pid)
-			+ "&cid=" + SolvorixAdObject.cid + "&lat=" + TestLocationService.lat + "&lon=" + TestLocationService.lon);
+			+ "&cid=" + SolvorixAdObject.cid + "&lat=" + TestLocationService.lat.ToString (CultureInfo.InvariantCulture)
+			+ "&lon=" + TestLocationService.lon.ToString (CultureInfo.InvariantCulture));
 		yield return www;
 
 		if (!string.IsNullOrEmpty (www.error)) {
