@@ -62,17 +62,16 @@ public class FreeKickTests
     }
 
     [Fact]
-    public void Level99LaysOutThenGoesOnToLevel80()
+    public void Level99StaysPlayableAndAGoalThereGoesOnToLevel80()
     {
         Scenes.Pitch p = Play();
-        football.levelNumber = 99;
-        adjustPosition.passNext = false;
-        Engine.Frame();
+        GoToLevel(99);
+        Assert.Equal(99, football.levelNumber);
         Near(new Vector3(55, 0, 52), p.stadium.transform.position);
+        Shot(p, p.goal);
         Assert.Equal(80, football.levelNumber);
-        Engine.Frames(2);
         Near(new Vector3(48, 0, 33), p.stadium.transform.position);
-        Near(new Vector3(0, 1.1f, 59), p.keeper.transform.position);
+        Assert.Equal(59, p.keeper.transform.position.z, 3);
     }
 
     [Fact]

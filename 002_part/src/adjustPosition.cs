@@ -1696,11 +1696,6 @@ public class adjustPosition : MonoBehaviour {
 			tmBlockP7.position = new Vector3 (-1.5f, 1.02f, 45);
 
 			StartCoroutine(Returnball());
-
-			// This runs after StartCoroutine has returned at its first yield, so levelNumber
-			// already reads 80 when the rest of Returnball runs. passNext is still false on the
-			// next frame, so Update's level 80 branch then lays out level 80.
-			football.levelNumber = 80;
 		}
 	}
 }

@@ -163,7 +163,8 @@ public class football : MonoBehaviour {
 				firePS.SetActive (false);
 				trail.SetActive (false);
 
-				levelNumber++;
+				// Level 99 is the last; a goal there goes on to level 80.
+				levelNumber = levelNumber == 99 ? 80 : levelNumber + 1;
 
 				Debug.Log ("levelNo: " + levelNumber);
 				levelBool = false;
