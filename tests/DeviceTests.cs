@@ -116,7 +116,7 @@ public class DeviceTests
         Engine.Frames(1000);
         if (outcome == "time-out")
         {
-            Assert.Equal(LocationServiceStatus.Initializing, Input.location.status);
+            Assert.Equal(LocationServiceStatus.Stopped, Input.location.status);
             Input.location.status = LocationServiceStatus.Running;
             Engine.Frames(100);
         }

@@ -27,9 +27,10 @@ public class TestLocationService : MonoBehaviour {
 			maxWait--;
 		}
 
-		if (maxWait < 1)
+		if (Input.location.status == LocationServiceStatus.Initializing)
 		{
 			print("Timed out");
+			Input.location.Stop();
 			yield break;
 		}
 
