@@ -54,9 +54,9 @@ public class football : MonoBehaviour {
 	/// </summary>
 	public static int lifeBall;
 	public static int levelNumber;
-	bool levelBool;
-	bool levelNotBool;
-	int k;
+	bool goalScored;
+	bool shotMissed;
+	int decisionFrames;
 
 	private Vector3 firstpos;
 	private Vector3 lastpos;
@@ -70,7 +70,7 @@ public class football : MonoBehaviour {
 	float dragdistance;
 	public static bool inAir;
 	bool gameOver;
-	int m;
+	int gameOverFrames;
 	bool gameOverHold;
 
 	int i;
@@ -88,7 +88,7 @@ public class football : MonoBehaviour {
 	public static bool audioFlagVissel;
 	public static bool audioFlagCrowd;
 
-	private Vector3 pos1;
+	private Vector3 ballPos;
 
 	// Use this for initialization
 	void Start () 
@@ -111,14 +111,14 @@ public class football : MonoBehaviour {
 		goelScore = 0;
 		levelNumber = 0;
 		lifeBall = 0;
-		levelBool = false;
-		levelNotBool = false;
+		goalScored = false;
+		shotMissed = false;
 
 		gameOver = false;
 		gameOverHold = false;
-		m = 0;
+		gameOverFrames = 0;
 
-		k = 0;
+		decisionFrames = 0;
 
 		audioFlagVissel = false;
 		audioFlagCrowd = false;
@@ -139,25 +139,25 @@ public class football : MonoBehaviour {
 		// Waits 150 frames after game over before loading the score scene, so the delay in seconds
 		// depends on frame rate.
 		if (gameOver == true) {
-			if (m >= 150) {
+			if (gameOverFrames >= 150) {
 				Application.LoadLevel ("ScorePage");
 			}
-			m++;
+			gameOverFrames++;
 		}
 	}
 
 	/// <summary>
-	/// Called every frame. After a goal or a miss it waits 100 frames (k runs 0..100) before
-	/// resetting the net damping, fire effect and trail. A goal also advances levelNumber; a miss
-	/// keeps the same level. slowMotionNo is bumped once per finished shot.
+	/// Called every frame. After a goal or a miss it waits 100 frames (decisionFrames runs 0..100)
+	/// before resetting the net damping, fire effect and trail. A goal also advances levelNumber; a
+	/// miss keeps the same level. slowMotionNo is bumped once per finished shot.
 	/// </summary>
 	void exitDecision(){
 
-		if (levelBool == true) {
+		if (goalScored == true) {
 
-			// k is shared by both branches and reset to 0 only when a branch completes, so a goal
-			// and a miss can never count down at the same time.
-			if (k >= 100) {
+			// decisionFrames is shared by both branches and reset to 0 only when a branch completes,
+			// so a goal and a miss can never count down at the same time.
+			if (decisionFrames >= 100) {
 				netIn.GetComponent<Cloth> ().damping = 1f;
 				netOut.GetComponent<Cloth> ().damping = 1f;
 				firePS.SetActive (false);
@@ -167,14 +167,14 @@ public class football : MonoBehaviour {
 				levelNumber = levelNumber == 99 ? 80 : levelNumber + 1;
 
 				Debug.Log ("levelNo: " + levelNumber);
-				levelBool = false;
+				goalScored = false;
 				adjustPosition.passNext = false;
-				k = 0;
+				decisionFrames = 0;
 				slowMotionNo++;
 			}
-			k++;
-		} else if (levelNotBool == true) {
-			if (k >= 100) {
+			decisionFrames++;
+		} else if (shotMissed == true) {
+			if (decisionFrames >= 100) {
 				// Zero spare balls still allows a retry; only a negative count means out of balls.
 				if (lifeBall >= 0) {
 					netIn.GetComponent<Cloth> ().damping = 1f;
@@ -183,13 +183,13 @@ public class football : MonoBehaviour {
 					trail.SetActive (false);
 
 					Debug.Log ("levelNo: " + levelNumber);
-					levelNotBool = false;
+					shotMissed = false;
 					adjustPosition.passNext = false;
-					k = 0;
+					decisionFrames = 0;
 					slowMotionNo++;
 				} else {
 					// In arcade mode running out ends the game once; gameOverHold stops
-					// gameOverText from spawning every frame, and levelNotBool stays set so this
+					// gameOverText from spawning every frame, and shotMissed stays set so this
 					// branch keeps being reached until the scene changes.
 					if (modePageManager.gameMode == "arcade") {
 						if (gameOverHold == false) {
@@ -205,14 +205,14 @@ public class football : MonoBehaviour {
 						trail.SetActive (false);
 
 						Debug.Log ("levelNo: " + levelNumber);
-						levelNotBool = false;
+						shotMissed = false;
 						adjustPosition.passNext = false;
-						k = 0;
+						decisionFrames = 0;
 						slowMotionNo++;
 					}
 				}
 			}
-			k++;
+			decisionFrames++;
 		}
 	}
 
@@ -224,19 +224,19 @@ public class football : MonoBehaviour {
 				// entries.
 				Instantiate (goalTexts [Random.Range (0, 3)]);
 				goelScore++;
-				pos1 = transform.position;
+				ballPos = transform.position;
 				// Orients the effect along the ball's direction from the world origin, not along a
 				// surface normal.
-				Quaternion rot = Quaternion.FromToRotation (Vector3.up, pos1.normalized);
-				Instantiate (explosionRed, pos1, rot);
+				Quaternion rot = Quaternion.FromToRotation (Vector3.up, ballPos.normalized);
+				Instantiate (explosionRed, ballPos, rot);
 				colEnter = true;
 				inAir = false;
-				levelBool = true;
+				goalScored = true;
 				gamePageManneger.timer++;
 				audioFlagCrowd = true;
 			} else if (other.gameObject.tag == "supperShootGoel") {
 				firePS.SetActive (true);		
-				pos1 = transform.position;
+				ballPos = transform.position;
 				goelScore++;
 				// A super goal adds a spare ball only up to a cap of 3; reaching the cap shows one
 				// of the other two texts instead of index 2.
@@ -247,13 +247,13 @@ public class football : MonoBehaviour {
 					Instantiate (superGoalTexts [Random.Range (0, 2)]);
 				}
 
-				Quaternion rot = Quaternion.FromToRotation (Vector3.up, pos1.normalized);
-				Instantiate (explosionBlue, pos1, rot);
+				Quaternion rot = Quaternion.FromToRotation (Vector3.up, ballPos.normalized);
+				Instantiate (explosionBlue, ballPos, rot);
 
 				colEnter = true;
 				inAir = false;
 				colEnter = true;
-				levelBool = true;
+				goalScored = true;
 				// A super goal adds 3 to the timer against 1 for a normal goal.
 				gamePageManneger.timer += 3f;
 				audioFlagCrowd = true;
@@ -261,16 +261,16 @@ public class football : MonoBehaviour {
 				// Requires at least three notGoalTexts entries, as with goalTexts.
 				Instantiate (notGoalTexts [Random.Range (0, 3)]);
 				Debug.Log ("outerBoundry " + other.gameObject);
-				pos1 = transform.position;
+				ballPos = transform.position;
 				// Spare-ball count can go negative here; exitDecision reads a negative value as
 				// out of balls.
 				lifeBall--;
-				Quaternion rot = Quaternion.FromToRotation (Vector3.up, pos1.normalized);
-				Instantiate (crossPrefabs, pos1, rot);
+				Quaternion rot = Quaternion.FromToRotation (Vector3.up, ballPos.normalized);
+				Instantiate (crossPrefabs, ballPos, rot);
 				colEnter = true;
 				inAir = false;
 				colEnter = true;
-				levelNotBool = true;
+				shotMissed = true;
 
 				audioFlagVissel = true;
 			}
@@ -294,7 +294,7 @@ public class football : MonoBehaviour {
 				ball.GetComponent<Rigidbody> ().AddRelativeForce (Vector3.back * 5f + Vector3.up * 10f, ForceMode.Impulse);
 				colEnter = true;
 				inAir = false;
-				levelNotBool = true;
+				shotMissed = true;
 				audioFlagVissel = true;
 			}
 			else if (col.gameObject.tag == "blockPlayer") {
@@ -333,7 +333,7 @@ public class football : MonoBehaviour {
 				lifeBall--;
 					colEnter = true;
 					inAir = false;
-				levelNotBool = true;
+				shotMissed = true;
 				audioFlagVissel = true;
 			}
 		}
