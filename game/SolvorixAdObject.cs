@@ -86,15 +86,15 @@ public class SolvorixAdObject : MonoBehaviour {
 	void IniAd()
 	{
 		
-		var AccessAdManager = (GameObject)(Instantiate(AdManager,Vector3.zero,Quaternion.identity));
-		AccessServer AD_AC = AccessAdManager.GetComponent<AccessServer>();
+		var adManagerInstance = Instantiate(AdManager,Vector3.zero,Quaternion.identity);
+		AccessServer accessServer = adManagerInstance.GetComponent<AccessServer>();
 
 		// The AdManager gets the refresh time, 20 seconds by default.
-		AD_AC.CountDown = AdRefreshTime;
+		accessServer.CountDown = AdRefreshTime;
 
 		// The flags are read at creation time, as AdSelectScript last copied them.
-		AD_AC.TopAdEnable = EnableTopAds;
-		AD_AC.BottomAdEnable = EnableBottomAds;
+		accessServer.TopAdEnable = EnableTopAds;
+		accessServer.BottomAdEnable = EnableBottomAds;
 		LogScript.log1= " AdManager Created ";
 	}
 
