@@ -13,7 +13,7 @@ public class AdSelectScript : MonoBehaviour {
 	string CurrentSceneName = string.Empty;
 
 	void Start () {
-		CustumizeAddS();
+		CustomizeAds();
 	}
 	
 	void Update ()
@@ -30,7 +30,7 @@ public class AdSelectScript : MonoBehaviour {
 		SolvorixAdObject.BottomAdPosLeft = Screen.width * BottomAdPos;
 	}
 
-	void CustumizeAddS()
+	void CustomizeAds()
 	{
 		// main_page and garage_page match in any case, the others only in exact case. Any name
 		// containing "Leagues" counts. Unmatched scenes show no ads.
