@@ -10,7 +10,7 @@ public class TemWebView : MonoBehaviour
 		private UniWebView _webView;
 		public float CountDown;
 		public string AdsType;
-		private bool RunOnce ;
+		private bool isLoaded;
 		void Start()
 		{
 				_webView = GetComponent<UniWebView>();
@@ -49,12 +49,6 @@ public class TemWebView : MonoBehaviour
 
 
 			var inset = 0.0f;
-
-
-			var right = 0.0f;
-			var left = 0.0f;
-			var top	=	0.0f;
-			var bottom	=	0.0f;
 
 			var ppi = Screen.dpi;
 			LogScript.log1=string.Empty+ppi;
@@ -138,7 +132,7 @@ public class TemWebView : MonoBehaviour
 
 			// The timer starts only after a successful load. After a failed load the view stays up
 			// with no countdown.
-			RunOnce = true;
+			isLoaded = true;
 			}
 
 
@@ -147,7 +141,7 @@ public class TemWebView : MonoBehaviour
 
 		void updateTime()
 		{
-			if(RunOnce)
+			if(isLoaded)
 			{
 				// Time.deltaTime is scaled, so the countdown stalls while timeScale is 0 and runs
 				// slower at 0.4.
