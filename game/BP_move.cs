@@ -40,8 +40,8 @@ public class BP_move : MonoBehaviour {
 		// carries into the next one.
 		speed1 = -0.1f;
 		speed2 = 0.1f;
-		speedRight = -0.1f;
-		speedLeft = 0.1f;
+		speedRight = speed1;
+		speedLeft = speed2;
 		tmBlockP1 = blockPlayer1.GetComponent<Transform> ();
 		tmBlockP2 = blockPlayer2.GetComponent<Transform> ();
 		tmBlockP3 = blockPlayer3.GetComponent<Transform> ();
