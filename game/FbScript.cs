@@ -153,7 +153,7 @@ public class FbScript : MonoBehaviour {
 
 	////////CallBacks////////
 	
-	private void AuthCallback (ILoginResult IR) {
+	private void AuthCallback (ILoginResult result) {
 			// Login state is taken from FB.IsLoggedIn, not from the result object.
 			if (FB.IsLoggedIn) {
 				aToken = AccessToken.CurrentAccessToken;

@@ -24,10 +24,10 @@ public partial class trajectory : MonoBehaviour
     public virtual void Update()
     {
         transform.RotateAround(center.position, axis, rotationSpeed * Time.deltaTime);
-        var _desiredPosition = (transform.position - center.position).normalized * radius + center.position;
+        var desiredPosition = (transform.position - center.position).normalized * radius + center.position;
         // Corrects at most radiusSpeed units per second, e.g. 0.5 × 0.02s = 0.01 per frame, so
         // radius drift eases back instead of jumping.
-        transform.position = Vector3.MoveTowards(transform.position, _desiredPosition, Time.deltaTime * radiusSpeed);
+        transform.position = Vector3.MoveTowards(transform.position, desiredPosition, Time.deltaTime * radiusSpeed);
     }
     public virtual void Main() { }
 }
