@@ -181,7 +181,7 @@ public class adjustPosition : MonoBehaviour {
 		if (football.levelNumber == 0 || football.levelNumber == 79 || football.levelNumber == 82 || football.levelNumber == 98) {
 			// localPosition is relative to the keeper's parent, whereas the blockers in Update are
 			// placed in world space.
-			tmGoalKeeper.localPosition = new Vector3 (0, 1.1f, -0f);
+			tmGoalKeeper.localPosition = new Vector3 (0, 1.1f, 0);
 		} else {
 			tmGoalKeeper.localPosition = new Vector3 (0, 1.1f, 59f);
 		}
